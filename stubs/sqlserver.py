@@ -59,7 +59,7 @@ def reply(kind, message):
 class Handler(socketserver.StreamRequestHandler):
     def handle(self):
         while True:
-            message, last, kind = b'', 0, 0
+            message, last = b'', 0
             while not last:
                 head = self.rfile.read(8)
                 if len(head) < 8:
